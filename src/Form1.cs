@@ -515,7 +515,7 @@ namespace MUI_Tweaker
         {
             this.WshShell = new WshShellClass();
             IWshShortcut window = default(IWshShortcut);
-            window = (IWshShortcut)WshShell.CreateShortcut(winpath + thename + ".lnk");
+            window = (IWshShortcut)WshShell.CreateShortcut(winpath + System.IO.Path.GetFileNameWithoutExtension(thename) + ".lnk");
             window.TargetPath = createapath;
             {
                 ref var withBlock = ref window;
