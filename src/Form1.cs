@@ -541,6 +541,7 @@ namespace MUI_Tweaker
             try
             {
                 ChgOwner.ChangeOwner(ref dablastedfile, account);
+                System.IO.File.Move(dablastedfile, yeabuddy);
             }
             catch (Exception ex)
             {

@@ -93,6 +93,8 @@ namespace MUI_Tweaker.Tests
             {
                 form.Dispose();
             }
+            // Application.Exit leaves a quit message that the program's own loop would take; take it here.
+            Application.DoEvents();
             foreach (string shortcut in shortcuts)
             {
                 File.Delete(shortcut);
