@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using MUI_Tweaker;
 
 namespace MUI_Tweaker.Tests
 {
@@ -30,26 +29,22 @@ namespace MUI_Tweaker.Tests
             Registry.CurrentUser.CreateSubKey(ExplorerKey).DeleteValue("RPEnabled", false);
         }
 
-        // Answers each message box that comes up (Answer, else OK) and records its caption.
-        protected void AnswerMessageBoxes()
-        {
-            answering = new Timer { Interval = 50 };
-            answering.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    Captions.Add(box.Text);
-                    (ButtonReading(box, Answer) ?? ButtonReading(box, "OK")).PerformClick();
-                }
-            };
-            answering.Start();
-        }
-
+        // Shows a new Form1 as the program does; from then on each message box that comes up is answered (Answer, else OK)
+        // and its caption recorded.
         protected Form1 Start()
         {
             if (answering == null)
             {
-                AnswerMessageBoxes();
+                answering = new Timer { Interval = 50 };
+                answering.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Captions.Add(box.Text);
+                        box.Controls.OfType<Button>().OrderBy(b => b.Text != Answer).First(b => b.Text == Answer || b.Text == "OK").PerformClick();
+                    }
+                };
+                answering.Start();
             }
             Form1 form = new Form1();
             form.Show();
@@ -59,12 +54,6 @@ namespace MUI_Tweaker.Tests
         protected static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static Button ButtonReading(Control parent, string text)
-        {
-            return parent.Controls.OfType<Button>().FirstOrDefault(b => b.Text == text)
-                ?? parent.Controls.Cast<Control>().Select(c => ButtonReading(c, text)).FirstOrDefault(b => b != null);
         }
 
         protected void Apply(Form1 form)
