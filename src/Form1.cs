@@ -428,7 +428,9 @@ namespace MUI_Tweaker
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            object objectValue = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true).GetValue("RPEnabled"));
+            Microsoft.Win32.RegistryKey explorerKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
+            object objectValue = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(explorerKey.GetValue("RPEnabled"));
+            explorerKey.Close();
             if (objectValue == null)
             {
                 ckenablemetro.Checked = true;
@@ -460,13 +462,13 @@ namespace MUI_Tweaker
                 chkribbon.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "RibbonUi", ""));
                 chkboth.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "BothUi", ""));
                 ckenablemetro.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "Enabled", ""));
+                chkall.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "ALL", ""));
                 chklog.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "Logoff", ""));
                 chkswitch.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "Switch", ""));
                 chklock.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "Lock", ""));
                 chksleep.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "Sleep", ""));
                 chkrestart.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "Restart", ""));
                 chkshut.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "Shutdown", ""));
-                chkall.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, Application.ProductName, "ALL", ""));
             }
             catch (Exception ex39)
             {
@@ -506,6 +508,7 @@ namespace MUI_Tweaker
         private void btnadd_Click(object sender, EventArgs e)
         {
             string onlypath;
+            createapath = txtbrowse.Text;
             string thename = System.IO.Path.GetFileName(createapath);
             onlypath = System.IO.Path.GetDirectoryName(createapath);
             createmui2(thename, onlypath);
@@ -519,7 +522,7 @@ namespace MUI_Tweaker
             window.TargetPath = createapath;
             {
                 ref var withBlock = ref window;
-                withBlock.WorkingDirectory = "" + onlypath + @"\" + thename + "";
+                withBlock.WorkingDirectory = "" + onlypath + "";
                 withBlock.Description = "MUITool";
                 withBlock.IconLocation = createapath;
                 withBlock.WindowStyle = 1;

@@ -53,6 +53,7 @@ namespace MUI_Tweaker.Tests
             string notes = Path.GetFullPath("notes.txt");
             File.WriteAllText(notes, "");
             Form1 form = Start();
+            Assert.False(Find<Button>(form, "btnadd").Enabled);
             Timer choosing = new Timer { Interval = 100 };
             choosing.Tick += (sender, e) =>
             {
@@ -72,6 +73,10 @@ namespace MUI_Tweaker.Tests
             Find<Button>(form, "btnadd").PerformClick();
 
             Assert.Contains("TargetPath=" + notes, File.ReadAllLines(Shortcut("notes")));
+            string typed = Path.GetFullPath("typed.txt");
+            Find<TextBox>(form, "txtbrowse").Text = typed;
+            Find<Button>(form, "btnadd").PerformClick();
+            Assert.Contains("TargetPath=" + typed, File.ReadAllLines(Shortcut("typed")));
             Find<TextBox>(form, "txtbrowse").Text = "";
             Assert.False(Find<Button>(form, "btnadd").Enabled);
         }

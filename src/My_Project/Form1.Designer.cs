@@ -287,6 +287,7 @@ namespace MUI_Tweaker
             // 
             // btnadd
             // 
+            this.btnadd.Enabled = false;
             this.btnadd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnadd.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
             this.btnadd.ForeColor = System.Drawing.Color.White;

@@ -1,8 +1,11 @@
 // Sleep.exe: started by the "Sleep" shortcut in the Start Menu; asks Windows to sleep.
 static class Program
 {
+    [System.Runtime.InteropServices.DllImport("powrprof.dll")]
+    static extern bool SetSuspendState(bool hibernate, bool forceCritical, bool disableWakeEvent);
+
     static void Main()
     {
-        System.Diagnostics.Process.Start("rundll32.exe", "powrprof.dll,SetSuspendState 0,1,0");
+        SetSuspendState(false, true, false);
     }
 }
