@@ -54,7 +54,7 @@ namespace MUI_Tweaker
             this.btndonate = new System.Windows.Forms.Button();
             this.ofd = new System.Windows.Forms.OpenFileDialog();
             this.tips = new System.Windows.Forms.ToolTip(this.components);
-            this.Button1 = new System.Windows.Forms.Button();
+            this.btnforum = new System.Windows.Forms.Button();
             this.groupmui.SuspendLayout();
             this.groupopts.SuspendLayout();
             this.groupshortcut.SuspendLayout();
@@ -355,19 +355,19 @@ namespace MUI_Tweaker
             // 
             this.tips.IsBalloon = true;
             // 
-            // Button1
+            // btnforum
             // 
-            this.Button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Button1.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
-            this.Button1.ForeColor = System.Drawing.Color.White;
-            this.Button1.Location = new System.Drawing.Point(88, 465);
-            this.Button1.Name = "Button1";
-            this.Button1.Size = new System.Drawing.Size(177, 46);
-            this.Button1.TabIndex = 13;
-            this.Button1.Text = "Visit Rivermark Forum";
-            this.tips.SetToolTip(this.Button1, "Visit Rivermark Forum for the latest information and help for Windows users. Ch" +
+            this.btnforum.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnforum.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.btnforum.ForeColor = System.Drawing.Color.White;
+            this.btnforum.Location = new System.Drawing.Point(88, 465);
+            this.btnforum.Name = "btnforum";
+            this.btnforum.Size = new System.Drawing.Size(177, 46);
+            this.btnforum.TabIndex = 13;
+            this.btnforum.Text = "Visit Rivermark Forum";
+            this.tips.SetToolTip(this.btnforum, "Visit Rivermark Forum for the latest information and help for Windows users. Ch" +
         "eck out our other Freeware on the RF Freeware page.");
-            this.Button1.UseVisualStyleBackColor = true;
+            this.btnforum.UseVisualStyleBackColor = true;
             // 
             // Form1
             // 
@@ -375,7 +375,7 @@ namespace MUI_Tweaker
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(26), Conversions.ToInteger(124), Conversions.ToInteger(172));
             this.ClientSize = new System.Drawing.Size(482, 523);
-            this.Controls.Add(this.Button1);
+            this.Controls.Add(this.btnforum);
             this.Controls.Add(this.btndonate);
             this.Controls.Add(this.btnclose);
             this.Controls.Add(this.btnapply);
@@ -609,7 +609,7 @@ namespace MUI_Tweaker
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_TextChanged = new System.EventHandler(TextBox1_TextChanged);
+                System.EventHandler value_TextChanged = new System.EventHandler(txtbrowse_TextChanged);
                 if (_txtbrowse != null)
                 {
                     _txtbrowse.TextChanged -= value_TextChanged;
@@ -739,7 +739,7 @@ namespace MUI_Tweaker
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_Click = new System.EventHandler(Button5_Click);
+                System.EventHandler value_Click = new System.EventHandler(btndonate_Click);
                 if (_btndonate != null)
                 {
                     _btndonate.Click -= value_Click;
@@ -765,7 +765,7 @@ namespace MUI_Tweaker
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_CheckedChanged = new System.EventHandler(chkboth_CheckedChanged_1);
+                System.EventHandler value_CheckedChanged = new System.EventHandler(chkboth_CheckedChanged);
                 if (_chkboth != null)
                 {
                     _chkboth.CheckedChanged -= value_CheckedChanged;
@@ -806,7 +806,7 @@ namespace MUI_Tweaker
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_CheckedChanged = new System.EventHandler(chkmetro_CheckedChanged_1);
+                System.EventHandler value_CheckedChanged = new System.EventHandler(chkmetro_CheckedChanged);
                 if (_chkmetro != null)
                 {
                     _chkmetro.CheckedChanged -= value_CheckedChanged;
@@ -867,31 +867,31 @@ namespace MUI_Tweaker
             }
         }
         private System.Windows.Forms.ToolTip _tips;
-        internal virtual System.Windows.Forms.Button Button1
+        internal virtual System.Windows.Forms.Button btnforum
         {
             [System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return _Button1;
+                return _btnforum;
             }
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_Click = new System.EventHandler(Button1_Click);
-                if (_Button1 != null)
+                System.EventHandler value_Click = new System.EventHandler(btnforum_Click);
+                if (_btnforum != null)
                 {
-                    _Button1.Click -= value_Click;
+                    _btnforum.Click -= value_Click;
                 }
 
-                _Button1 = value;
-                if (_Button1 != null)
+                _btnforum = value;
+                if (_btnforum != null)
                 {
-                    _Button1.Click += value_Click;
+                    _btnforum.Click += value_Click;
                 }
             }
         }
-        private System.Windows.Forms.Button _Button1;
+        private System.Windows.Forms.Button _btnforum;
         private System.ComponentModel.IContainer components;
     }
 }

@@ -10,14 +10,14 @@ namespace MUI_Tweaker
     public partial class Form1 : Form
     {
         private WshShellClass WshShell;
-        string peskyfile = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\shsxs.dll";
-        string ahaha = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\shsxs.dll.old";
+        string metrofile = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\shsxs.dll";
+        string metrofileold = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\shsxs.dll.old";
         string winpath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Microsoft\Windows\Start Menu\Programs\";
         string targetfolder = Environment.GetEnvironmentVariable("SystemRoot") + @"\MUITweaker";
         string createapath;
         string account = Environment.UserName;
-        string dablastedfile = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\UIRibbon.dll";
-        string yeabuddy = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\UIRibbon.dll.old";
+        string ribbonfile = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\UIRibbon.dll";
+        string ribbonfileold = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\UIRibbon.dll.old";
 
         public Form1()
         {
@@ -25,7 +25,7 @@ namespace MUI_Tweaker
             InitializeComponent();
         }
 
-        private void TextBox1_TextChanged(object sender, EventArgs e)
+        private void txtbrowse_TextChanged(object sender, EventArgs e)
         {
             if (Operators.CompareString(txtbrowse.Text, null, false) == 0)
             {
@@ -37,7 +37,7 @@ namespace MUI_Tweaker
             }
         }
 
-        private void Button5_Click(object sender, EventArgs e)
+        private void btndonate_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business=developer@donate.example&item_name=Image//www.paypal.com/cgi-bin/webscr?cmd=_donations&business=developer@donate.example&item_name=Metro UI Tool Donation Page    Thank You for your Contribution&&no_shipping=0&no_note=0&currency_code=USD&lc=US&bn=PP%2dDonationsBF&charset=UTF%2d8");
         }
@@ -71,7 +71,7 @@ namespace MUI_Tweaker
             }
         }
 
-        private void chkmetro_CheckedChanged_1(object sender, EventArgs e)
+        private void chkmetro_CheckedChanged(object sender, EventArgs e)
         {
             if (chkmetro.Checked)
             {
@@ -89,7 +89,7 @@ namespace MUI_Tweaker
                 groupopts.Enabled = true;
             }
         }
-        private void chkboth_CheckedChanged_1(object sender, EventArgs e)
+        private void chkboth_CheckedChanged(object sender, EventArgs e)
         {
             if (chkboth.Checked)
             {
@@ -125,9 +125,9 @@ namespace MUI_Tweaker
             {
                 if (chkmetro.Checked)
                 {
-                    if (System.IO.File.Exists(peskyfile))
+                    if (System.IO.File.Exists(metrofile))
                     {
-                        System.IO.File.Move(peskyfile, ahaha);
+                        System.IO.File.Move(metrofile, metrofileold);
                     }
                 }
             }
@@ -144,7 +144,7 @@ namespace MUI_Tweaker
                 {
                     try
                     {
-                        if (System.IO.File.Exists(dablastedfile))
+                        if (System.IO.File.Exists(ribbonfile))
                         {
                             fixthefile();
                         }
@@ -158,9 +158,9 @@ namespace MUI_Tweaker
                     }
                     try
                     {
-                        if (System.IO.File.Exists(ahaha))
+                        if (System.IO.File.Exists(metrofileold))
                         {
-                            System.IO.File.Move(ahaha, peskyfile);
+                            System.IO.File.Move(metrofileold, metrofile);
                         }
                     }
                     catch (Exception ex11)
@@ -186,9 +186,9 @@ namespace MUI_Tweaker
                     My.MyProject.Computer.Registry.SetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer", "RPEnabled", "0", Microsoft.Win32.RegistryValueKind.DWord);
                     try
                     {
-                        if (System.IO.File.Exists(ahaha))
+                        if (System.IO.File.Exists(metrofileold))
                         {
-                            System.IO.File.Move(ahaha, peskyfile);
+                            System.IO.File.Move(metrofileold, metrofile);
                         }
                     }
                     catch (Exception ex15)
@@ -200,9 +200,9 @@ namespace MUI_Tweaker
                     }
                     try
                     {
-                        if (System.IO.File.Exists(dablastedfile) == false)
+                        if (System.IO.File.Exists(ribbonfile) == false)
                         {
-                            System.IO.File.Move(yeabuddy, dablastedfile);
+                            System.IO.File.Move(ribbonfileold, ribbonfile);
                         }
                     }
                     catch (Exception ex17)
@@ -228,9 +228,9 @@ namespace MUI_Tweaker
                     My.MyProject.Computer.Registry.SetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer", "RPEnabled", "1", Microsoft.Win32.RegistryValueKind.DWord);
                     try
                     {
-                        if (System.IO.File.Exists(ahaha))
+                        if (System.IO.File.Exists(metrofileold))
                         {
-                            System.IO.File.Move(ahaha, peskyfile);
+                            System.IO.File.Move(metrofileold, metrofile);
                         }
                     }
                     catch (Exception ex21)
@@ -242,9 +242,9 @@ namespace MUI_Tweaker
                     }
                     try
                     {
-                        if (System.IO.File.Exists(dablastedfile) == false)
+                        if (System.IO.File.Exists(ribbonfile) == false)
                         {
-                            System.IO.File.Move(yeabuddy, dablastedfile);
+                            System.IO.File.Move(ribbonfileold, ribbonfile);
                         }
                     }
                     catch (Exception ex23)
@@ -269,7 +269,7 @@ namespace MUI_Tweaker
                 {
                     string thename = "Log Off.exe";
                     createapath = targetfolder + @"\Log Off.exe";
-                    createmui2(thename, targetfolder);
+                    createshortcut(thename, targetfolder);
                 }
                 else if (chklog.Checked == false)
                 {
@@ -293,7 +293,7 @@ namespace MUI_Tweaker
                 {
                     string switchName = "Switch User.exe";
                     createapath = targetfolder + @"\Switch User.exe";
-                    createmui2(switchName, targetfolder);
+                    createshortcut(switchName, targetfolder);
                 }
                 else if (chkswitch.Checked == false)
                 {
@@ -317,7 +317,7 @@ namespace MUI_Tweaker
                 {
                     string lockName = "Lock.exe";
                     createapath = targetfolder + @"\Lock.exe";
-                    createmui2(lockName, targetfolder);
+                    createshortcut(lockName, targetfolder);
                 }
                 else if (chklock.Checked == false)
                 {
@@ -341,7 +341,7 @@ namespace MUI_Tweaker
                 {
                     string sleepName = "Sleep.exe";
                     createapath = targetfolder + @"\Sleep.exe";
-                    createmui2(sleepName, targetfolder);
+                    createshortcut(sleepName, targetfolder);
                 }
                 else if (chksleep.Checked == false)
                 {
@@ -365,7 +365,7 @@ namespace MUI_Tweaker
                 {
                     string restartName = "Restart.exe";
                     createapath = targetfolder + @"\Restart.exe";
-                    createmui2(restartName, targetfolder);
+                    createshortcut(restartName, targetfolder);
                 }
                 else if (chkrestart.Checked == false)
                 {
@@ -389,7 +389,7 @@ namespace MUI_Tweaker
                 {
                     string shutdownName = "Shutdown.exe";
                     createapath = targetfolder + @"\Shutdown.exe";
-                    createmui2(shutdownName, targetfolder);
+                    createshortcut(shutdownName, targetfolder);
                 }
                 else if (chkshut.Checked == false)
                 {
@@ -429,25 +429,25 @@ namespace MUI_Tweaker
         private void Form1_Load(object sender, EventArgs e)
         {
             Microsoft.Win32.RegistryKey explorerKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer", true);
-            object objectValue = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(explorerKey.GetValue("RPEnabled"));
+            object rpEnabled = explorerKey.GetValue("RPEnabled");
             explorerKey.Close();
-            if (objectValue == null)
+            if (rpEnabled == null)
             {
                 ckenablemetro.Checked = true;
             }
-            else if (Operators.ConditionalCompareObjectEqual(objectValue, 1, false))
+            else if (Operators.ConditionalCompareObjectEqual(rpEnabled, 1, false))
             {
                 ckenablemetro.Checked = true;
             }
-            else if (Operators.ConditionalCompareObjectEqual(objectValue, 0, false))
+            else if (Operators.ConditionalCompareObjectEqual(rpEnabled, 0, false))
             {
                 chkboth.Checked = true;
             }
-            if (System.IO.File.Exists(dablastedfile))
+            if (System.IO.File.Exists(ribbonfile))
             {
                 chkribbon.Checked = false;
             }
-            else if (System.IO.File.Exists(peskyfile))
+            else if (System.IO.File.Exists(metrofile))
             {
                 chkmetro.Checked = false;
             }
@@ -507,27 +507,22 @@ namespace MUI_Tweaker
 
         private void btnadd_Click(object sender, EventArgs e)
         {
-            string onlypath;
             createapath = txtbrowse.Text;
             string thename = System.IO.Path.GetFileName(createapath);
-            onlypath = System.IO.Path.GetDirectoryName(createapath);
-            createmui2(thename, onlypath);
+            string onlypath = System.IO.Path.GetDirectoryName(createapath);
+            createshortcut(thename, onlypath);
         }
 
-        public void createmui2(string thename, string onlypath)
+        public void createshortcut(string thename, string onlypath)
         {
             this.WshShell = new WshShellClass();
-            IWshShortcut window = default(IWshShortcut);
-            window = (IWshShortcut)WshShell.CreateShortcut(winpath + System.IO.Path.GetFileNameWithoutExtension(thename) + ".lnk");
-            window.TargetPath = createapath;
-            {
-                ref var withBlock = ref window;
-                withBlock.WorkingDirectory = "" + onlypath + "";
-                withBlock.Description = "MUITool";
-                withBlock.IconLocation = createapath;
-                withBlock.WindowStyle = 1;
-                withBlock.Save();
-            }
+            IWshShortcut shortcut = (IWshShortcut)WshShell.CreateShortcut(winpath + System.IO.Path.GetFileNameWithoutExtension(thename) + ".lnk");
+            shortcut.TargetPath = createapath;
+            shortcut.WorkingDirectory = onlypath;
+            shortcut.Description = "MUITool";
+            shortcut.IconLocation = createapath;
+            shortcut.WindowStyle = 1;
+            shortcut.Save();
         }
 
         private void btnbrowse_Click(object sender, EventArgs e)
@@ -543,8 +538,8 @@ namespace MUI_Tweaker
         {
             try
             {
-                ChgOwner.ChangeOwner(ref dablastedfile, account);
-                System.IO.File.Move(dablastedfile, yeabuddy);
+                ChgOwner.ChangeOwner(ref ribbonfile, account);
+                System.IO.File.Move(ribbonfile, ribbonfileold);
             }
             catch (Exception ex)
             {
@@ -555,7 +550,7 @@ namespace MUI_Tweaker
             }
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void btnforum_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.publisher.example");
         }
