@@ -117,8 +117,7 @@ namespace MUI_Tweaker
             catch (Exception ex3)
             {
                 ProjectData.SetProjectError(ex3);
-                Exception ex4 = ex3;
-                System.Windows.Forms.MessageBox.Show(ex4.Message, "Metro UI Tweaker Setup Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex3.Message, "Metro UI Tweaker Setup Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -134,8 +133,7 @@ namespace MUI_Tweaker
             catch (Exception ex7)
             {
                 ProjectData.SetProjectError(ex7);
-                Exception ex8 = ex7;
-                System.Windows.Forms.MessageBox.Show(ex8.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex7.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -152,8 +150,7 @@ namespace MUI_Tweaker
                     catch (Exception ex9)
                     {
                         ProjectData.SetProjectError(ex9);
-                        Exception ex10 = ex9;
-                        System.Windows.Forms.MessageBox.Show(ex10.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        System.Windows.Forms.MessageBox.Show(ex9.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         ProjectData.ClearProjectError();
                     }
                     try
@@ -166,8 +163,7 @@ namespace MUI_Tweaker
                     catch (Exception ex11)
                     {
                         ProjectData.SetProjectError(ex11);
-                        Exception ex12 = ex11;
-                        System.Windows.Forms.MessageBox.Show(ex12.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        System.Windows.Forms.MessageBox.Show(ex11.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -175,8 +171,7 @@ namespace MUI_Tweaker
             catch (Exception ex13)
             {
                 ProjectData.SetProjectError(ex13);
-                Exception ex14 = ex13;
-                System.Windows.Forms.MessageBox.Show(ex14.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex13.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -194,8 +189,7 @@ namespace MUI_Tweaker
                     catch (Exception ex15)
                     {
                         ProjectData.SetProjectError(ex15);
-                        Exception ex16 = ex15;
-                        System.Windows.Forms.MessageBox.Show(ex16.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        System.Windows.Forms.MessageBox.Show(ex15.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         ProjectData.ClearProjectError();
                     }
                     try
@@ -208,8 +202,7 @@ namespace MUI_Tweaker
                     catch (Exception ex17)
                     {
                         ProjectData.SetProjectError(ex17);
-                        Exception ex18 = ex17;
-                        System.Windows.Forms.MessageBox.Show(ex18.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        System.Windows.Forms.MessageBox.Show(ex17.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -217,8 +210,7 @@ namespace MUI_Tweaker
             catch (Exception ex19)
             {
                 ProjectData.SetProjectError(ex19);
-                Exception ex20 = ex19;
-                System.Windows.Forms.MessageBox.Show(ex20.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex19.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -236,8 +228,7 @@ namespace MUI_Tweaker
                     catch (Exception ex21)
                     {
                         ProjectData.SetProjectError(ex21);
-                        Exception ex22 = ex21;
-                        System.Windows.Forms.MessageBox.Show(ex22.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        System.Windows.Forms.MessageBox.Show(ex21.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         ProjectData.ClearProjectError();
                     }
                     try
@@ -250,8 +241,7 @@ namespace MUI_Tweaker
                     catch (Exception ex23)
                     {
                         ProjectData.SetProjectError(ex23);
-                        Exception ex24 = ex23;
-                        System.Windows.Forms.MessageBox.Show(ex24.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        System.Windows.Forms.MessageBox.Show(ex23.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -259,8 +249,7 @@ namespace MUI_Tweaker
             catch (Exception ex25)
             {
                 ProjectData.SetProjectError(ex25);
-                Exception ex26 = ex25;
-                System.Windows.Forms.MessageBox.Show(ex26.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex25.Message, "Metro UI Tweaker Metro Options", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -283,8 +272,7 @@ namespace MUI_Tweaker
             catch (Exception ex27)
             {
                 ProjectData.SetProjectError(ex27);
-                Exception ex28 = ex27;
-                System.Windows.Forms.MessageBox.Show(ex28.Message, "Metro UI Tweaker LogOff Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex27.Message, "Metro UI Tweaker LogOff Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -307,8 +295,7 @@ namespace MUI_Tweaker
             catch (Exception ex29)
             {
                 ProjectData.SetProjectError(ex29);
-                Exception ex30 = ex29;
-                System.Windows.Forms.MessageBox.Show(ex30.Message, "Metro UI Tweaker Switch User Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex29.Message, "Metro UI Tweaker Switch User Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -331,8 +318,7 @@ namespace MUI_Tweaker
             catch (Exception ex31)
             {
                 ProjectData.SetProjectError(ex31);
-                Exception ex32 = ex31;
-                System.Windows.Forms.MessageBox.Show(ex32.Message, "Metro UI Tweaker Lock Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex31.Message, "Metro UI Tweaker Lock Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -355,8 +341,7 @@ namespace MUI_Tweaker
             catch (Exception ex33)
             {
                 ProjectData.SetProjectError(ex33);
-                Exception ex34 = ex33;
-                System.Windows.Forms.MessageBox.Show(ex34.Message, "Metro UI Tweaker Sleep Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex33.Message, "Metro UI Tweaker Sleep Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -379,8 +364,7 @@ namespace MUI_Tweaker
             catch (Exception ex35)
             {
                 ProjectData.SetProjectError(ex35);
-                Exception ex36 = ex35;
-                System.Windows.Forms.MessageBox.Show(ex36.Message, "Metro UI Tweaker Restart Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex35.Message, "Metro UI Tweaker Restart Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             try
@@ -403,8 +387,7 @@ namespace MUI_Tweaker
             catch (Exception ex37)
             {
                 ProjectData.SetProjectError(ex37);
-                Exception ex38 = ex37;
-                System.Windows.Forms.MessageBox.Show(ex38.Message, "Metro UI Tweaker Shutdown Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(ex37.Message, "Metro UI Tweaker Shutdown Option", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ProjectData.ClearProjectError();
             }
             Interaction.SaveSetting(Application.ProductName, Application.ProductName, "MetroUi", Conversions.ToString(chkmetro.Checked));
@@ -473,7 +456,6 @@ namespace MUI_Tweaker
             catch (Exception ex39)
             {
                 ProjectData.SetProjectError(ex39);
-                Exception ex40 = ex39;
                 ProjectData.ClearProjectError();
             }
             setuppath();
@@ -499,8 +481,7 @@ namespace MUI_Tweaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                System.Windows.Forms.MessageBox.Show(ex2.Message, "MUI Tweaker Power Options Unpacking", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(ex.Message, "MUI Tweaker Power Options Unpacking", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 ProjectData.ClearProjectError();
             }
         }
@@ -544,8 +525,7 @@ namespace MUI_Tweaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Interaction.MsgBox("Error: " + ex2.Message, MsgBoxStyle.Critical);
+                Interaction.MsgBox("Error: " + ex.Message, MsgBoxStyle.Critical);
                 ProjectData.ClearProjectError();
             }
         }
