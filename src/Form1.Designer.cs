@@ -66,7 +66,7 @@ namespace MUI_Tweaker
             this.groupmui.Controls.Add(this.chkboth);
             this.groupmui.Controls.Add(this.chkribbon);
             this.groupmui.Controls.Add(this.chkmetro);
-            this.groupmui.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.groupmui.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.groupmui.ForeColor = System.Drawing.Color.White;
             this.groupmui.Location = new System.Drawing.Point(12, 12);
             this.groupmui.Name = "groupmui";
@@ -79,7 +79,7 @@ namespace MUI_Tweaker
             // 
             this.ckenablemetro.AutoSize = true;
             this.ckenablemetro.Checked = true;
-            this.ckenablemetro.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.ckenablemetro.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ckenablemetro.ForeColor = System.Drawing.Color.White;
             this.ckenablemetro.Location = new System.Drawing.Point(10, 131);
             this.ckenablemetro.Name = "ckenablemetro";
@@ -93,7 +93,7 @@ namespace MUI_Tweaker
             // chkboth
             // 
             this.chkboth.AutoSize = true;
-            this.chkboth.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chkboth.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkboth.ForeColor = System.Drawing.Color.White;
             this.chkboth.Location = new System.Drawing.Point(10, 98);
             this.chkboth.Name = "chkboth";
@@ -107,7 +107,7 @@ namespace MUI_Tweaker
             // chkribbon
             // 
             this.chkribbon.AutoSize = true;
-            this.chkribbon.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chkribbon.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkribbon.ForeColor = System.Drawing.Color.White;
             this.chkribbon.Location = new System.Drawing.Point(10, 63);
             this.chkribbon.Name = "chkribbon";
@@ -120,7 +120,7 @@ namespace MUI_Tweaker
             // chkmetro
             // 
             this.chkmetro.AutoSize = true;
-            this.chkmetro.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chkmetro.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkmetro.ForeColor = System.Drawing.Color.White;
             this.chkmetro.Location = new System.Drawing.Point(10, 28);
             this.chkmetro.Name = "chkmetro";
@@ -140,7 +140,7 @@ namespace MUI_Tweaker
             this.groupopts.Controls.Add(this.chkrestart);
             this.groupopts.Controls.Add(this.chkswitch);
             this.groupopts.Controls.Add(this.chklock);
-            this.groupopts.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.groupopts.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.groupopts.ForeColor = System.Drawing.Color.White;
             this.groupopts.Location = new System.Drawing.Point(12, 191);
             this.groupopts.Name = "groupopts";
@@ -152,7 +152,7 @@ namespace MUI_Tweaker
             // chkall
             // 
             this.chkall.AutoSize = true;
-            this.chkall.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chkall.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkall.ForeColor = System.Drawing.Color.White;
             this.chkall.Location = new System.Drawing.Point(326, 98);
             this.chkall.Name = "chkall";
@@ -165,7 +165,7 @@ namespace MUI_Tweaker
             // Label1
             // 
             this.Label1.AutoSize = true;
-            this.Label1.Font = new System.Drawing.Font("Segoe UI Light", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.Label1.Font = new System.Drawing.Font("Segoe UI Light", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.Location = new System.Drawing.Point(9, 105);
             this.Label1.Name = "Label1";
             this.Label1.Size = new System.Drawing.Size(235, 17);
@@ -175,7 +175,7 @@ namespace MUI_Tweaker
             // chksleep
             // 
             this.chksleep.AutoSize = true;
-            this.chksleep.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chksleep.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chksleep.ForeColor = System.Drawing.Color.White;
             this.chksleep.Location = new System.Drawing.Point(10, 63);
             this.chksleep.Name = "chksleep";
@@ -188,7 +188,7 @@ namespace MUI_Tweaker
             // chkshut
             // 
             this.chkshut.AutoSize = true;
-            this.chkshut.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chkshut.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkshut.ForeColor = System.Drawing.Color.White;
             this.chkshut.Location = new System.Drawing.Point(326, 63);
             this.chkshut.Name = "chkshut";
@@ -201,7 +201,7 @@ namespace MUI_Tweaker
             // chklog
             // 
             this.chklog.AutoSize = true;
-            this.chklog.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chklog.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chklog.ForeColor = System.Drawing.Color.White;
             this.chklog.Location = new System.Drawing.Point(10, 28);
             this.chklog.Name = "chklog";
@@ -214,7 +214,7 @@ namespace MUI_Tweaker
             // chkrestart
             // 
             this.chkrestart.AutoSize = true;
-            this.chkrestart.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chkrestart.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkrestart.ForeColor = System.Drawing.Color.White;
             this.chkrestart.Location = new System.Drawing.Point(157, 63);
             this.chkrestart.Name = "chkrestart";
@@ -227,7 +227,7 @@ namespace MUI_Tweaker
             // chkswitch
             // 
             this.chkswitch.AutoSize = true;
-            this.chkswitch.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chkswitch.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkswitch.ForeColor = System.Drawing.Color.White;
             this.chkswitch.Location = new System.Drawing.Point(157, 28);
             this.chkswitch.Name = "chkswitch";
@@ -240,7 +240,7 @@ namespace MUI_Tweaker
             // chklock
             // 
             this.chklock.AutoSize = true;
-            this.chklock.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.chklock.Font = new System.Drawing.Font("Segoe UI Light", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chklock.ForeColor = System.Drawing.Color.White;
             this.chklock.Location = new System.Drawing.Point(326, 28);
             this.chklock.Name = "chklock";
@@ -256,7 +256,7 @@ namespace MUI_Tweaker
             this.groupshortcut.Controls.Add(this.txtbrowse);
             this.groupshortcut.Controls.Add(this.btnadd);
             this.groupshortcut.Controls.Add(this.Label2);
-            this.groupshortcut.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.groupshortcut.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.groupshortcut.ForeColor = System.Drawing.Color.White;
             this.groupshortcut.Location = new System.Drawing.Point(12, 335);
             this.groupshortcut.Name = "groupshortcut";
@@ -289,7 +289,7 @@ namespace MUI_Tweaker
             // 
             this.btnadd.Enabled = false;
             this.btnadd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnadd.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.btnadd.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnadd.ForeColor = System.Drawing.Color.White;
             this.btnadd.Location = new System.Drawing.Point(167, 74);
             this.btnadd.Name = "btnadd";
@@ -301,7 +301,7 @@ namespace MUI_Tweaker
             // Label2
             // 
             this.Label2.AutoSize = true;
-            this.Label2.Font = new System.Drawing.Font("Segoe UI Light", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.Label2.Font = new System.Drawing.Font("Segoe UI Light", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label2.Location = new System.Drawing.Point(9, 97);
             this.Label2.Name = "Label2";
             this.Label2.Size = new System.Drawing.Size(152, 17);
@@ -311,7 +311,7 @@ namespace MUI_Tweaker
             // btnapply
             // 
             this.btnapply.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnapply.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.btnapply.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnapply.ForeColor = System.Drawing.Color.White;
             this.btnapply.Location = new System.Drawing.Point(281, 465);
             this.btnapply.Name = "btnapply";
@@ -323,7 +323,7 @@ namespace MUI_Tweaker
             // btnclose
             // 
             this.btnclose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnclose.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.btnclose.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnclose.ForeColor = System.Drawing.Color.White;
             this.btnclose.Location = new System.Drawing.Point(377, 465);
             this.btnclose.Name = "btnclose";
@@ -335,7 +335,7 @@ namespace MUI_Tweaker
             // btndonate
             // 
             this.btndonate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btndonate.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.btndonate.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btndonate.ForeColor = System.Drawing.Color.White;
             this.btndonate.Location = new System.Drawing.Point(12, 465);
             this.btndonate.Name = "btndonate";
@@ -358,7 +358,7 @@ namespace MUI_Tweaker
             // btnforum
             // 
             this.btnforum.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnforum.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            this.btnforum.Font = new System.Drawing.Font("Segoe UI Light", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnforum.ForeColor = System.Drawing.Color.White;
             this.btnforum.Location = new System.Drawing.Point(88, 465);
             this.btnforum.Name = "btnforum";
@@ -373,7 +373,7 @@ namespace MUI_Tweaker
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(Conversions.ToInteger(26), Conversions.ToInteger(124), Conversions.ToInteger(172));
+            this.BackColor = System.Drawing.Color.FromArgb(26, 124, 172);
             this.ClientSize = new System.Drawing.Size(482, 523);
             this.Controls.Add(this.btnforum);
             this.Controls.Add(this.btndonate);

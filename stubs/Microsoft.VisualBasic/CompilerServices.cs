@@ -45,16 +45,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             }
             throw new InvalidCastException("Conversion from string \"" + Value + "\" to type 'Boolean' is not valid.");
         }
-
-        public static byte ToByte(string Value)
-        {
-            return byte.Parse(Value, CultureInfo.CurrentCulture);
-        }
-
-        public static int ToInteger(object Value)
-        {
-            return Convert.ToInt32(Value, CultureInfo.CurrentCulture);
-        }
     }
 
     public static class ProjectData
